@@ -1,0 +1,31 @@
+using System;
+using System.Drawing;
+using EVNODOR.Forms;
+using EVNODOR.Config;
+namespace EVNODOR.Components
+{
+    public class CInformationButton:CCommonButton
+    {
+        public CInformationButton()
+        {
+            Properties.Resources.InformationButton.MakeTransparent(Color.White);
+            Image=Properties.Resources.InformationButton;
+        }
+        protected override void setConfigInfo()
+        {
+          
+        }
+        protected override void OnClick(EventArgs e)
+        {
+            // Clearing the flag makes the inherited start() return at once, so this click opens
+            // the dialog instead of taking a capture.
+            ProcessRunFlag = false;//start()で止める
+            base.OnClick(e);
+            // The dialog is modal, so the toolbar stays blocked until it is closed.
+            CInformationForm pForm = new CInformationForm();
+            pForm.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            pForm.ShowDialog();
+
+        }
+    }
+}
