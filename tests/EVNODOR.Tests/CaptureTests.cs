@@ -13,7 +13,7 @@ using Xunit;
 
 namespace EVNODOR.Tests
 {
-    public class CaptureTests
+    public class CaptureTests : IDisposable
     {
         private readonly string folder = Ui.TempFolder();
 
@@ -22,6 +22,14 @@ namespace EVNODOR.Tests
             Ui.FreshSettings();
             CConfigInfo.Instance.SaveType = CSaveType.File;
             CConfigInfo.Instance.SaveImagePath = folder;
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(folder))
+            {
+                Directory.Delete(folder, true);
+            }
         }
 
         private string[] saved()

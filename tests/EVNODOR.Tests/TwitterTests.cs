@@ -69,6 +69,7 @@ namespace EVNODOR.Tests
                 stub.Kill();
                 stub.WaitForExit();
             }
+            Directory.Delete(folder, true);
         }
 
         [Fact]

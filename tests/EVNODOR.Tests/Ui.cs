@@ -62,6 +62,8 @@ namespace EVNODOR.Tests
                         throw dialogs.Failure;
                     }
                 }
+                // Sends the windows' destruction on to the X server.
+                Application.DoEvents();
             });
         }
 
