@@ -544,6 +544,7 @@ namespace EVNODOR.Forms
 		private void menuItemClose_Click( object sender, EventArgs e )
 		{
 			// Exits the whole application, not just this window.
+			this.notifyIconEvnodor.Visible = false;
 			Application.Exit();
 		}
 

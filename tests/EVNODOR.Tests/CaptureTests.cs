@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Windows.Forms;
 using EVNODOR.Config;
 using EVNODOR.Forms;
@@ -45,18 +46,43 @@ namespace EVNODOR.Tests
             }
         }
 
+        /// <summary>
+        /// Under a window manager (openbox, started here) the toolbar is taken down only when its hide
+        /// reaches it: where the toolbar stood, the capture shows Xvfb's black root.
+        /// </summary>
         [Fact]
-        public void FullScreen_SavesPrimaryScreenAsJpegNamedWithTimestamp_AndToolbarComesBack()
+        public void FullScreen_SavesPrimaryScreenWithoutTheToolbarAsJpegNamedWithTimestamp_AndToolbarComesBack()
         {
-            Ui.WithForm((form, dialogs) =>
+            Rectangle toolbar = Rectangle.Empty;
+            using (Process openbox = Ui.StartOpenbox())
             {
-                Ui.Click(form, "cFullScreenButton");
-                Assert.True(form.Visible);
-                Assert.Empty(dialogs.Messages);
-            });
+                Ui.WithForm((form, dialogs) =>
+                {
+                    // openbox frames and maps the toolbar before the click.
+                    Thread.Sleep(500);
+                    Application.DoEvents();
+                    toolbar = form.RectangleToScreen(form.ClientRectangle);
+                    Ui.Click(form, "cFullScreenButton");
+                    Assert.True(form.Visible);
+                    Assert.Empty(dialogs.Messages);
+                });
+                openbox.Kill();
+                openbox.WaitForExit();
+            }
             string file = Assert.Single(saved());
             Assert.Matches(@"^evnodor\d{14}\.jpeg$", Path.GetFileName(file));
-            Assert.Equal(Screen.PrimaryScreen.Bounds.Size, sizeOf(file));
+            using (Bitmap bmp = new Bitmap(file))
+            {
+                Assert.Equal(Screen.PrimaryScreen.Bounds.Size, bmp.Size);
+                for (int x = toolbar.Left; x < toolbar.Right; x += 4)
+                {
+                    for (int y = toolbar.Top; y < toolbar.Bottom; y += 4)
+                    {
+                        Color c = bmp.GetPixel(x, y);
+                        Assert.True(c.R + c.G + c.B < 48, "toolbar at " + x + "," + y + ": " + c);
+                    }
+                }
+            }
         }
 
         [Fact]

@@ -37,6 +37,7 @@ namespace EVNODOR.Tests
 
                 Ui.Click(items[4]);
                 Assert.False(form.Visible);
+                Assert.False(Ui.Field<NotifyIcon>(form, "notifyIconEvnodor").Visible);
             });
         }
 
@@ -46,9 +47,8 @@ namespace EVNODOR.Tests
         {
             Ui.WithForm((form, dialogs) =>
             {
-                using (Process openbox = Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false }))
+                using (Process openbox = Ui.StartOpenbox())
                 {
-                    Thread.Sleep(1000);
                     form.WindowState = FormWindowState.Minimized;
                     for (int i = 0; i < 20 && form.Visible; i++)
                     {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -65,6 +66,14 @@ namespace EVNODOR.Tests
                 // Sends the windows' destruction on to the X server.
                 Application.DoEvents();
             });
+        }
+
+        /// <summary>Starts openbox, the window manager, on the test display and gives it a second to take over.</summary>
+        public static Process StartOpenbox()
+        {
+            Process openbox = Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false });
+            Thread.Sleep(1000);
+            return openbox;
         }
 
         public static T Field<T>(object owner, string name)

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Threading;
+using System.Windows.Forms;
 using EVNODOR.Util;
 using EVNODOR.Image;
 using EVNODOR.Config;
@@ -156,6 +157,8 @@ namespace EVNODOR.Components.BLogic
             {
                 // The tool's own form is hidden so that it does not appear in the capture.
                 CConfigInfo.Instance.Form.Hide();
+                // The hide is sent on now, before the wait, so that the form is gone from the screen.
+                Application.DoEvents();
             }
             
             // The fixed 1000 ms wait after hiding gives the screen time to redraw without the form
