@@ -61,6 +61,9 @@ namespace EVNODOR.Tests
                 Assert.False(form.Visible);
 
                 form.Show();
+                // The X server's moves of the window as openbox ends reach the form before it is moved.
+                Thread.Sleep(300);
+                Application.DoEvents();
                 form.Location = new Point(200, 150);
             });
             XElement file = XElement.Load(CEvnodorDefine.CONFIG_PATH);
