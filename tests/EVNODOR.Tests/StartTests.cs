@@ -38,6 +38,8 @@ namespace EVNODOR.Tests
                     {
                         Thread.Sleep(200);
                     }
+                    // The window is found unmapped before its first show too: a silent start's hide is waited for.
+                    Thread.Sleep(1000);
                     Assert.True(File.Exists(Path.Combine(folder, "EVNODOR.config.xml")));
                     Assert.NotEqual("", xdotool("search --name ^EVNODOR$"));
                     Assert.Equal(visible, xdotool("search --onlyvisible --name ^EVNODOR$") != "");
