@@ -182,6 +182,19 @@ namespace EVNODOR.Tests
             Assert.False(Directory.Exists(folder));
         }
 
+        /// <summary>/proc exists but takes no new file, even from root.</summary>
+        [Fact]
+        public void File_FolderThatTakesNoFile_ShowsTheErrorAndTheToolbarComesBack()
+        {
+            CConfigInfo.Instance.SaveImagePath = "/proc";
+            Ui.WithForm((form, dialogs) =>
+            {
+                Ui.Click(form, "cFullScreenButton");
+                Assert.StartsWith("Save File Error: 保存処理を中断しました。", Assert.Single(dialogs.Messages));
+                Assert.True(form.Visible);
+            });
+        }
+
         [Fact]
         public void File_ExistingFile_IsNotOverwritten()
         {

@@ -106,7 +106,22 @@ namespace EVNODOR.Components.BLogic
             }
             // The file is written in the configured format, which may differ from the extension
             // chosen in createFileName.
-            pImage.Save(pFilePath, CConfigInfo.Instance.SaveImageFormat);
+            try
+            {
+                pImage.Save(pFilePath, CConfigInfo.Instance.SaveImageFormat);
+            }
+            catch (Exception ex)
+            {
+                // A folder that can't be written or a full disk ends the save with its reason, as the
+                // checks above do.
+                pEdata=new System.Text.StringBuilder()
+                    .Append("保存処理を中断しました。")
+                    .Append(Environment.NewLine)
+                    .Append(ex.Message)
+                    .Append(Environment.NewLine)
+                    .Append(pFilePath).ToString();
+                return false;
+            }
             return true;
         }
         /// <summary>
