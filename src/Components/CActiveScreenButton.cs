@@ -14,14 +14,15 @@ namespace EVNODOR.Components
   {
     #region Constructor
     /// <summary>
-    /// Changes the shared resource bitmap in place before the button takes it, so white areas of
-    /// the image appear transparent.
+    /// Changes the bitmap that the resource gives in place before the button takes it, so white
+    /// areas of the image appear transparent.
     /// </summary>
     public CActiveScreenButton() : base()
     {
       // Colorオブジェクトの作成の際の透過色を設定
-      Resources.ActiveScreenButton.MakeTransparent(Color.White);
-      Image = Resources.ActiveScreenButton;
+      Bitmap pImage = Resources.ActiveScreenButton;
+      pImage.MakeTransparent(Color.White);
+      Image = pImage;
 
       CreateImageType = CCreateImageType.ActiveScreen;
     }

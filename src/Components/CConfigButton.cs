@@ -9,10 +9,11 @@ namespace EVNODOR.Components
     {
         public CConfigButton()
         {
-            // The white background of the shared resource bitmap is made transparent, then a copy
-            // is taken for the button face.
-            Properties.Resources.ConfigButton.MakeTransparent(Color.White);
-            Image = new Bitmap(Properties.Resources.ConfigButton);
+            // The white background of the bitmap that the resource gives is made transparent, then a
+            // copy of it is taken for the button face.
+            Bitmap pImage = Properties.Resources.ConfigButton;
+            pImage.MakeTransparent(Color.White);
+            Image = new Bitmap(pImage);
         }
         protected override void setConfigInfo()
         {

@@ -6,9 +6,10 @@ namespace EVNODOR.Components
     {
         public CControlButton()
         {
-            Properties.Resources.ControlButton.MakeTransparent(Color.White);
-            // The button face is the shared resource bitmap itself, not a copy.
-            Image=Properties.Resources.ControlButton;
+            Bitmap pImage=Properties.Resources.ControlButton;
+            // Each resource access gives a new bitmap: the one made transparent is the one shown.
+            pImage.MakeTransparent(Color.White);
+            Image=pImage;
             // Clicks on this button capture a single control.
             CreateImageType=CCreateImageType.Control;
         }

@@ -7,9 +7,10 @@ namespace EVNODOR.Components
         
         public CFrameButton()
         {
-            Properties.Resources.FrameButton.MakeTransparent(Color.White);
-            // The button face is the shared resource bitmap itself, not a copy.
-            Image=Properties.Resources.FrameButton;
+            Bitmap pImage=Properties.Resources.FrameButton;
+            // Each resource access gives a new bitmap: the one made transparent is the one shown.
+            pImage.MakeTransparent(Color.White);
+            Image=pImage;
             // Clicks on this button capture a window frame.
             CreateImageType=CCreateImageType.Frame;
         }

@@ -6,9 +6,10 @@ namespace EVNODOR.Components
     {
         public CFullScreenButton()
         {
-            Properties.Resources.FullScreenButton.MakeTransparent(Color.White);
-            // The button face is the shared resource bitmap itself, not a copy.
-            Image=Properties.Resources.FullScreenButton;
+            Bitmap pImage=Properties.Resources.FullScreenButton;
+            // Each resource access gives a new bitmap: the one made transparent is the one shown.
+            pImage.MakeTransparent(Color.White);
+            Image=pImage;
             // Clicks on this button capture the whole screen.
             CreateImageType=CCreateImageType.FullScreen;
         }

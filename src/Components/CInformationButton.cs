@@ -8,8 +8,9 @@ namespace EVNODOR.Components
     {
         public CInformationButton()
         {
-            Properties.Resources.InformationButton.MakeTransparent(Color.White);
-            Image=Properties.Resources.InformationButton;
+            Bitmap pImage=Properties.Resources.InformationButton;
+            pImage.MakeTransparent(Color.White);
+            Image=pImage;
         }
         protected override void setConfigInfo()
         {
@@ -25,6 +26,7 @@ namespace EVNODOR.Components
             CInformationForm pForm = new CInformationForm();
             pForm.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             pForm.ShowDialog();
+            pForm.Dispose();
 
         }
     }

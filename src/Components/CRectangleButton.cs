@@ -6,9 +6,10 @@ namespace EVNODOR.Components
     {
         public CRectangleButton()
         {
-            Properties.Resources.RectangleButton.MakeTransparent(Color.White);
-            // The button face is the shared resource bitmap itself, not a copy.
-            Image=Properties.Resources.RectangleButton;
+            Bitmap pImage=Properties.Resources.RectangleButton;
+            // Each resource access gives a new bitmap: the one made transparent is the one shown.
+            pImage.MakeTransparent(Color.White);
+            Image=pImage;
             // Clicks on this button capture a rectangle the user selects.
             CreateImageType=CCreateImageType.Rectangle;
         }

@@ -6,9 +6,10 @@ namespace EVNODOR.Components
     {
         public CWindowButton()
         {
-            Properties.Resources.WindowButton.MakeTransparent(Color.White);
-            // The button face is the shared resource bitmap itself, not a copy.
-            Image=Properties.Resources.WindowButton;
+            Bitmap pImage=Properties.Resources.WindowButton;
+            // Each resource access gives a new bitmap: the one made transparent is the one shown.
+            pImage.MakeTransparent(Color.White);
+            Image=pImage;
             // Clicks on this button capture a window.
             CreateImageType=CCreateImageType.Window;
             

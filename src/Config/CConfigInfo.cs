@@ -670,12 +670,8 @@ namespace EVNODOR.Config
     /// </summary>
     bool checkValidation()
     {
-      if( CSaveType.ClipBoard == saveType)
-      {
-        return true;
-      }
-      // 保存先が不正な場合
-      if( ! checkSaveImagePath( saveImagePath))
+      // 保存先が不正な場合（クリップボードへのコピーでは保存先を使わない）
+      if( CSaveType.ClipBoard != saveType && ! checkSaveImagePath( saveImagePath))
       {
         return false;
       }

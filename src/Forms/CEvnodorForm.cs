@@ -421,6 +421,7 @@ namespace EVNODOR.Forms
 					this.textBoxSavingFolderPath.Text = dialog.SelectedPath;
 				}
 			}
+			dialog.Dispose();
 		}
 
 		/// <summary>
@@ -553,7 +554,9 @@ namespace EVNODOR.Forms
 		/// </summary>
 		private void menuItemInfo_Click( object sender, EventArgs e )
 		{
-			new CInformationForm().ShowDialog();
+			using ( CInformationForm form = new CInformationForm() ) {
+				form.ShowDialog();
+			}
 		}
 
 		/// <summary>
@@ -626,7 +629,11 @@ namespace EVNODOR.Forms
 			string message = "Success";
 			MessageBoxIcon icon = MessageBoxIcon.None;
 			if ( false == pFlag ) {
-				message = "Fault";
+				message = new StringBuilder()
+					.Append( "Fault" ).Append( Environment.NewLine )
+					.Append( pEmsg ).Append( Environment.NewLine )
+					.Append( pEdata )
+					.ToString();
 				icon = MessageBoxIcon.Exclamation;
 			}
 			MessageBox.Show( message, pTitle, MessageBoxButtons.OK, icon );

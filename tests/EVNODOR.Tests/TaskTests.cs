@@ -19,7 +19,7 @@ namespace EVNODOR.Tests
         }
 
         [Fact]
-        public void TaskTab_OffersRegistAlone_AndRegistShowsFault()
+        public void TaskTab_OffersRegistAlone_AndRegistShowsFaultWithItsReason()
         {
             Ui.FreshSettings();
             Ui.WithForm((form, dialogs) =>
@@ -28,7 +28,9 @@ namespace EVNODOR.Tests
                 Assert.False(Ui.Field<Button>(form, "btnDeleteTask").Enabled);
                 Assert.True(Ui.Field<CheckBox>(form, "checkBoxRegistTaskSilentMode").Checked);
                 Ui.Click(form, "btnRegistTask");
-                Assert.Equal("Regist Task Scheduler: Fault", Assert.Single(dialogs.Messages));
+                string message = Assert.Single(dialogs.Messages);
+                Assert.StartsWith("Regist Task Scheduler: Fault" + System.Environment.NewLine + "TaskScheduleBlogic processに失敗しました。", message);
+                Assert.Contains("Class not registered", message);
                 Assert.True(Ui.Field<Button>(form, "btnRegistTask").Enabled);
             });
         }

@@ -358,7 +358,7 @@ namespace EVNODOR.TaskSchedule.Blogic
       // RegistrationInfo
       registrationInfo.Author =  CEvnodorDefine.COMPANY;
       registrationInfo.Description =  CEvnodorDefine.DESCRIPTION;
-      registrationInfo.URI = @"\\" +  CEvnodorDefine.ASSEMBLY_NAME;
+      registrationInfo.URI = "\\" +  CEvnodorDefine.PRODUCT;
       registrationInfo.Documentation = CEvnodorDefine.SUPPORT_JPN_URL;
       // Uses the XML date-time form that the Task Scheduler registration date expects, in local
       // time with no offset.
