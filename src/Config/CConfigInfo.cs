@@ -614,10 +614,10 @@ namespace EVNODOR.Config
  
         // ツイッター関連
         setStringValue(elm, "Available", twitterInfo.Available.ToString());
-        setStringValue(elm, "ApiKey", twitterInfo.ApiKey.ToString());
-        setStringValue(elm, "ApiKeySecret", twitterInfo.ApiKeySecret.ToString());
-        setStringValue(elm, "AccessToken", twitterInfo.AccessToken.ToString());
-        setStringValue(elm, "AccessTokenSecret", twitterInfo.AccessTokenSecret.ToString());
+        setStringValue(elm, "ApiKey", twitterInfo.ApiKey);
+        setStringValue(elm, "ApiKeySecret", twitterInfo.ApiKeySecret);
+        setStringValue(elm, "AccessToken", twitterInfo.AccessToken);
+        setStringValue(elm, "AccessTokenSecret", twitterInfo.AccessTokenSecret);
 
         elm.Save(CEvnodorDefine.CONFIG_PATH);
       }
@@ -632,22 +632,22 @@ namespace EVNODOR.Config
     {
       // First throws when the tag is missing. write and writeLocation catch that and return false,
       // and nothing is saved.
-      elm.Elements(tagName).Select(p => p).First().Value = value.ToString();
+      elm.Elements(tagName).First().Value = value;
     }
 
     void setIntValue(XElement elm, string tagName, int value)
     {
-      elm.Elements(tagName).Select(p => p).First().Value = value.ToString();
+      elm.Elements(tagName).First().Value = value.ToString();
     }
 
     void setDoubleValue(XElement elm, string tagName, double value)
     {
-      elm.Elements(tagName).Select(p => p).First().Value = value.ToString();
+      elm.Elements(tagName).First().Value = value.ToString();
     }
 
     void setBoolValue(XElement elm, string tagName, bool value)
     {
-      elm.Elements(tagName).Select(p => p).First().Value = value.ToString();
+      elm.Elements(tagName).First().Value = value.ToString();
     }
 
     bool writeLocation()
