@@ -61,8 +61,7 @@ namespace EVNODOR.Image
             }
             // Rect is converted from left/top/right/bottom edges, e.g. 100,50,900,650 gives an
             // 800x600 area.
-            Rectangle r = getWorkingAreaRectangle(rect.left, rect.top, rect.right, rect.bottom);
-            return r;
+            return getWorkingAreaRectangle(rect.left, rect.top, rect.right, rect.bottom);
         }
     }
 }

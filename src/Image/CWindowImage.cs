@@ -55,8 +55,7 @@ namespace EVNODOR.Image
                 rtn = CWin32API.GetWindowRect(hWndC, ref rect);
             }
             // Edges are converted to a rectangle, e.g. left 10, right 410 gives width 400.
-            Rectangle r = getWorkingAreaRectangle(rect.left, rect.top, rect.right, rect.bottom);
-            return createBitmap(r);
+            return createBitmap(getWorkingAreaRectangle(rect.left, rect.top, rect.right, rect.bottom));
         }
     }
 }
