@@ -69,8 +69,8 @@ namespace EVNODOR.Forms
 			this.cLinkedLabelTwitterHowToOperateJPN = new EVNODOR.Components.CCommonLinkLabel();
 			this.textBoxTwitterTestMessage = new System.Windows.Forms.TextBox();
 			this.cTwitterApiKey = new EVNODOR.Components.CCommonLabel();
-			this.cTwitterPassword = new EVNODOR.Components.CCommonLabel();
-			this.cTwitterAccessToken = new EVNODOR.Components.CCommonLabel();
+			this.cTwitterApiSecret = new EVNODOR.Components.CCommonLabel();
+			this.cTwitterAccessTokenSecret = new EVNODOR.Components.CCommonLabel();
 			this.textBoxTwitterApiKey = new System.Windows.Forms.TextBox();
 			this.textBoxTwitterApiSecret = new System.Windows.Forms.TextBox();
 			this.cCommonLabel3 = new EVNODOR.Components.CCommonLabel();
@@ -604,8 +604,8 @@ namespace EVNODOR.Forms
 			this.tableLayoutPanelTwitter.Controls.Add(this.cLinkedLabelTwitterHowToOperateJPN, 1, 4);
 			this.tableLayoutPanelTwitter.Controls.Add(this.textBoxTwitterTestMessage, 1, 6);
 			this.tableLayoutPanelTwitter.Controls.Add(this.cTwitterApiKey, 0, 0);
-			this.tableLayoutPanelTwitter.Controls.Add(this.cTwitterPassword, 0, 1);
-			this.tableLayoutPanelTwitter.Controls.Add(this.cTwitterAccessToken, 0, 3);
+			this.tableLayoutPanelTwitter.Controls.Add(this.cTwitterApiSecret, 0, 1);
+			this.tableLayoutPanelTwitter.Controls.Add(this.cTwitterAccessTokenSecret, 0, 3);
 			this.tableLayoutPanelTwitter.Controls.Add(this.textBoxTwitterApiKey, 1, 0);
 			this.tableLayoutPanelTwitter.Controls.Add(this.textBoxTwitterApiSecret, 1, 1);
 			this.tableLayoutPanelTwitter.Controls.Add(this.cCommonLabel3, 0, 2);
@@ -669,30 +669,30 @@ namespace EVNODOR.Forms
 			this.cTwitterApiKey.Text = "API Key";
 			this.cTwitterApiKey.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// cTwitterPassword
+			// cTwitterApiSecret
 			// 
-			this.cTwitterPassword.AutoSize = true;
-			this.cTwitterPassword.BackColor = System.Drawing.Color.Transparent;
-			this.cTwitterPassword.Dock = System.Windows.Forms.DockStyle.Left;
-			this.cTwitterPassword.ForeColor = System.Drawing.Color.Black;
-			this.cTwitterPassword.Location = new System.Drawing.Point(3, 25);
-			this.cTwitterPassword.Name = "cTwitterPassword";
-			this.cTwitterPassword.Size = new System.Drawing.Size(60, 25);
-			this.cTwitterPassword.TabIndex = 1;
-			this.cTwitterPassword.Text = "API Secret";
-			this.cTwitterPassword.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.cTwitterApiSecret.AutoSize = true;
+			this.cTwitterApiSecret.BackColor = System.Drawing.Color.Transparent;
+			this.cTwitterApiSecret.Dock = System.Windows.Forms.DockStyle.Left;
+			this.cTwitterApiSecret.ForeColor = System.Drawing.Color.Black;
+			this.cTwitterApiSecret.Location = new System.Drawing.Point(3, 25);
+			this.cTwitterApiSecret.Name = "cTwitterApiSecret";
+			this.cTwitterApiSecret.Size = new System.Drawing.Size(60, 25);
+			this.cTwitterApiSecret.TabIndex = 1;
+			this.cTwitterApiSecret.Text = "API Secret";
+			this.cTwitterApiSecret.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// cTwitterAccessToken
+			// cTwitterAccessTokenSecret
 			// 
-			this.cTwitterAccessToken.BackColor = System.Drawing.Color.Transparent;
-			this.cTwitterAccessToken.Dock = System.Windows.Forms.DockStyle.Left;
-			this.cTwitterAccessToken.ForeColor = System.Drawing.Color.Black;
-			this.cTwitterAccessToken.Location = new System.Drawing.Point(3, 75);
-			this.cTwitterAccessToken.Name = "cTwitterAccessToken";
-			this.cTwitterAccessToken.Size = new System.Drawing.Size(119, 25);
-			this.cTwitterAccessToken.TabIndex = 2;
-			this.cTwitterAccessToken.Text = "Access Token Secret";
-			this.cTwitterAccessToken.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.cTwitterAccessTokenSecret.BackColor = System.Drawing.Color.Transparent;
+			this.cTwitterAccessTokenSecret.Dock = System.Windows.Forms.DockStyle.Left;
+			this.cTwitterAccessTokenSecret.ForeColor = System.Drawing.Color.Black;
+			this.cTwitterAccessTokenSecret.Location = new System.Drawing.Point(3, 75);
+			this.cTwitterAccessTokenSecret.Name = "cTwitterAccessTokenSecret";
+			this.cTwitterAccessTokenSecret.Size = new System.Drawing.Size(119, 25);
+			this.cTwitterAccessTokenSecret.TabIndex = 2;
+			this.cTwitterAccessTokenSecret.Text = "Access Token Secret";
+			this.cTwitterAccessTokenSecret.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// textBoxTwitterApiKey
 			// 
@@ -984,8 +984,8 @@ namespace EVNODOR.Forms
 		private System.Windows.Forms.TabPage tabPageTwitter;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanelTwitter;
 		private EVNODOR.Components.CCommonLabel cTwitterApiKey;
-		private EVNODOR.Components.CCommonLabel cTwitterPassword;
-		private EVNODOR.Components.CCommonLabel cTwitterAccessToken;
+		private EVNODOR.Components.CCommonLabel cTwitterApiSecret;
+		private EVNODOR.Components.CCommonLabel cTwitterAccessTokenSecret;
 		private System.Windows.Forms.TextBox textBoxTwitterApiKey;
 		private System.Windows.Forms.TextBox textBoxTwitterApiSecret;
 		private EVNODOR.Components.CCommonLabel cCommonLabel3;
