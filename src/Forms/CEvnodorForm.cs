@@ -270,10 +270,10 @@ namespace EVNODOR.Forms
 		private void initEvent()
 		{
 			// set config save event
-			this.cDelayComboBox.SelectedValueChanged += this.cDelayComboBox1_SelectedValueChanged;
+			this.cDelayComboBox.SelectedValueChanged += this.cDelayComboBox_SelectedValueChanged;
 			this.rBtnSavingTypeClipBoard.CheckedChanged += this.radioButtonSavingTypeClipBoard_CheckedChanged;
 			this.rBtnSavingTypeFile.CheckedChanged += this.radioButtonSavingTypeFile_CheckedChanged;
-			this.cImageFormatComboBox.SelectedValueChanged += this.cImageFormatComboBox1_SelectedValueChanged;
+			this.cImageFormatComboBox.SelectedValueChanged += this.cImageFormatComboBox_SelectedValueChanged;
 			this.btnSavingFolderDialog.Click += this.btnSavingFolderDialog_Click;
 			this.checkBoxOpenFile.CheckedChanged += this.checkBoxOpenFile_CheckedChanged;
 
@@ -361,7 +361,7 @@ namespace EVNODOR.Forms
 		/// <summary>
 		/// 遅延時間を変更した場合の動作
 		/// </summary>
-		private void cDelayComboBox1_SelectedValueChanged( object sender, EventArgs e )
+		private void cDelayComboBox_SelectedValueChanged( object sender, EventArgs e )
 		{
 			// The items are "0" to "10", so the parse always succeeds once an item is selected.
 			CConfigInfo.Instance.DelayTime = int.Parse( this.cDelayComboBox.SelectedItem.ToString() );
@@ -397,7 +397,7 @@ namespace EVNODOR.Forms
 		/// <summary>
 		/// 画像フォーマットを変更時の動作
 		/// </summary>
-		private void cImageFormatComboBox1_SelectedValueChanged( object sender, EventArgs e )
+		private void cImageFormatComboBox_SelectedValueChanged( object sender, EventArgs e )
 		{
 			CConfigInfo.Instance.SaveImageFormat = CConfigInfo.getImageFormat( this.cImageFormatComboBox.SelectedItem.ToString() );
 		}
