@@ -11,8 +11,8 @@ namespace EVNODOR.Components
     public CCommonComboBox()
     {
       initComponent();
-      // Called from the base constructor, so an override runs before the derived class's field
-      // initializers and constructor body.
+      // Called from the base constructor, so an override runs before the derived class's
+      // constructor body.
       addItemDefault();
     }
     #endregion // コンストラクタ

@@ -55,7 +55,7 @@ namespace EVNODOR.Components
 
         private Color backColor=Color.White;
         /// <summary>
-        /// Background color for the social feed area, given as RGB 220,240,242.
+        /// Background color of the form while Twitter posting is on, given as RGB 220,240,242.
         /// </summary>
         private Color backColorTwitter=Color.FromArgb(220,240,242);
 

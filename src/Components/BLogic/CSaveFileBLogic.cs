@@ -24,12 +24,12 @@ namespace EVNODOR.Components.BLogic
             {
                 
                 MessageBox.Show(pMessage, "Save File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // On a failed save, an error box is shown, 1 is still returned, and the feed post
-                // and file open are both skipped.
+                // On a failed save, an error box is shown, 1 is still returned, and the tweet and
+                // the file open are both skipped.
                 return 1;
             }
             
-            // Posting takes priority: when the feed is available, the saved file is not opened,
+            // Posting takes priority: when Twitter posting is on, the saved file is not opened,
             // even with OpenFileFlag set.
             if(CConfigInfo.Instance.TwitterInfo.Available)
             {
